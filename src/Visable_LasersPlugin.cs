@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using System.Reflection;
 using OtherLoader;
 using System.IO;
@@ -10,6 +11,11 @@ namespace RalvaRix.Visable_Lasers;
 [BepInDependency("Bepinex.Modding_Help.Otherloader")]
 public partial class Visable_LasersPlugin : BaseUnityPlugin
 {
+    private const string pluginGuid = "RalvaRix.Visable_Lasers";
+    private const string pluginName = "Visable_Lasers";
+    private const string pluginVersion = "1.0.0";
+    internal new static ManualLogSource Logger;
+
     public Visable_LasersPlugin()
     {
     }

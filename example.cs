@@ -1,0 +1,3 @@
+#:project src
+// Does BepInEx's part: creates the plugin, which wakes it.
+new RalvaRix.Visable_Lasers.Visable_LasersPlugin();
