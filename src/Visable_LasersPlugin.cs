@@ -36,10 +36,10 @@ public partial class Visable_LasersPlugin : BaseUnityPlugin
     private void LoadAssets()
     {
         //Harmony patch loading
-        Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "RalvaRix.Visable_Lasers");
+        Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), pluginGuid);
         
         //load the compiled asset bundles
-        OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "RalvaRix.Visable_Lasers", "", "", "fenrerio-visablelaser", "");
+        OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, pluginGuid, "", "", "fenrerio-visablelaser", "");
     }
 
     //Store our BasePath in a static location so we can use it in our scripts
